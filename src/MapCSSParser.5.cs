@@ -13,15 +13,6 @@ public partial class MapCSSParser : Parser
 {
 	private partial class DFA6 : Antlr.Runtime.DFA
 	{
-		static DFA6()
-		{
-			var i = DFA6_transitionS.Length;
-			DFA6_transition = new short[i][];
-			for (var j = 0; j < i; j++) {
-				DFA6_transition[j] = DFA.UnpackEncodedString(DFA6_transitionS[j]);
-			}
-		}
-
 		public DFA6(BaseRecognizer recognizer)
 		{
 			this.recognizer = recognizer;

@@ -1,8 +1,6 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-namespace  OsmSharp.Osm.Visual.Styles 
-{
 public partial class MapCSSParser : Parser
 {
     /// <summary>
@@ -669,5 +667,4 @@ public partial class MapCSSParser : Parser
 
         return retval;
     }
-}
 }

@@ -1,4 +1,3 @@
-namespace OsmSharp.UI.Map.Style {
     using Antlr.Runtime;
 
     using Antlr.Runtime.Tree;
@@ -323,7 +322,7 @@ namespace OsmSharp.UI.Map.Style {
             Antlr.Runtime.IToken char_literal394 = default(Antlr.Runtime.IToken);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> multiplicativeExpression392 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression393 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
-            Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> multiplicativeExpression395 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
+            Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression395 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression396 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.Tree.RewriteRuleTokenStream stream_OP_PLUS = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token OP_PLUS");
             Antlr.Runtime.Tree.RewriteRuleTokenStream stream_120 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token 120");
@@ -708,4 +707,3 @@ namespace OsmSharp.UI.Map.Style {
             return retval;
         }
     }
-}
