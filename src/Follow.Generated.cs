@@ -23,9 +23,9 @@ public partial class MapCSSParser : Parser
             // A BitSet stores token type n in array element n / 64, at bit n % 64. Type 119 lands
             // in element 1 at bit 55, which is 0x0080000000000000UL in the second ulong. A
             // single-element array therefore only covers types 0 to 63, and any type of 64 or more
-            // needs the second element. This set is all zero, so nothing may follow locally and
-            // the caller's follow set decides alone.
-            ulong[] _entry_in_stylesheet2690_data = new ulong[]{0x0000000000000000UL};
+            // needs the second element. After an entry another one may start (CSS_IDENT, IMPORT or
+            // OP_MUL), so recovery from an error inside an entry stops at the next entry.
+            ulong[] _entry_in_stylesheet2690_data = new ulong[]{0x0080000004000200UL};
             _entry_in_stylesheet2690 = new BitSet(_entry_in_stylesheet2690_data);
             // Bit 1 (0x2) is the runtime's end-of-rule marker, not a real token. When it is set,
             // the element may end its rule, and recovery also uses the follow sets of the rules
@@ -148,7 +148,7 @@ public partial class MapCSSParser : Parser
             // attribute or pseudo class parts, or end. The sets from here to 102 narrow step by
             // step as later parts are used up, so an element later in the rule never allows a part
             // listed before it.
-            ulong[] _type_selector_in_simple_selector3019_data = new ulong[]{0x0000000100000102UL,0x0E18000000000000UL};
+            ulong[] _type_selector_in_simple_selector3019_data = new ulong[]{0x0000000100000102UL,0x0E18000000000800UL};
             _type_selector_in_simple_selector3019 = new BitSet(_type_selector_in_simple_selector3019_data);
             // Compared with 94, the bits for another type selector part drop out and one
             // second-word bit is added, so each part keeps its own follow set.

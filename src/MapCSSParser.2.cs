@@ -477,7 +477,7 @@ public partial class MapCSSParser : Parser {
                 }
                 }
                 break;
-            case FUNCTION_CALL:
+            case HEXCOLOR:
                 {
                 int LA28_12 = input.LA(2);
                 if ( (LA28_12 == RBRACE || LA28_12 == SEMICOLON) ) {
@@ -581,7 +581,7 @@ public partial class MapCSSParser : Parser {
                     if ( (LA28_24 == T__118) ) {
                         alt28 = 5;
                     }
-                    else if ( (LA28_24 == 9 || LA28_24 == DQUOTED_STRING || LA28_24 == FUNCTION_CALL || LA28_24 == INCREMENT || (LA28_24 >= NEGATIVE_FLOAT && LA28_24 <= NEGATIVE_INT) || LA28_24 == OSM_TAG || (LA28_24 >= PERCENTAGE && LA28_24 <= POSITIVE_INT) || (LA28_24 >= RGB && LA28_24 <= RGBA) || LA28_24 == SQUOTED_STRING || LA28_24 == URL) ) {
+                    else if ( (LA28_24 == 9 || LA28_24 == DQUOTED_STRING || LA28_24 == HEXCOLOR || LA28_24 == INCREMENT || (LA28_24 >= NEGATIVE_FLOAT && LA28_24 <= NEGATIVE_INT) || LA28_24 == OSM_TAG || (LA28_24 >= PERCENTAGE && LA28_24 <= POSITIVE_INT) || (LA28_24 >= RGB && LA28_24 <= RGBA) || LA28_24 == SQUOTED_STRING || LA28_24 == URL) ) {
                         alt28 = 4;
                     }
                     else {
