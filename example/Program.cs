@@ -17,6 +17,6 @@ public static class Program {
         MapCSSParser parser = new MapCSSParser(new CommonTokenStream(lexer));
         ITree tree = (ITree)parser.stylesheet().Tree;
         Console.WriteLine(tree.ToStringTree());
-        return parser.NumberOfSyntaxErrors > 0 ? 1 : 0;
+        return lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors > 0 ? 1 : 0;
     }
 }

@@ -41,6 +41,15 @@ public class MapCSSLexer : Lexer {
     }
 
     /// <summary>
+    /// Counts each error before reporting it, which the runtime's lexer does not, so that
+    /// NumberOfSyntaxErrors is right.
+    /// </summary>
+    public override void ReportError(RecognitionException e) {
+        this.state.syntaxErrors++;
+        base.ReportError(e);
+    }
+
+    /// <summary>
     /// Returns the next token and records what it opens or closes for the tokens after it.
     /// </summary>
     public override IToken NextToken() {

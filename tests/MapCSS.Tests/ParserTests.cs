@@ -5,15 +5,17 @@ using Antlr.Runtime.Tree;
 using Xunit;
 
 public class ParserTests {
-    // Runs the text through MapCSSLexer and MapCSSParser.stylesheet() as the example does.
+    // Runs the text through MapCSSLexer and MapCSSParser.stylesheet() as the example does;
+    // errors is the lexer's and the parser's count together.
     private static string Parse(string text, out int errors, out string messages) {
         TextWriter stderr = Console.Error;
         StringWriter captured = new StringWriter();
         Console.SetError(captured);
         try {
-            MapCSSParser parser = new MapCSSParser(new CommonTokenStream(new MapCSSLexer(new ANTLRStringStream(text))));
+            MapCSSLexer lexer = new MapCSSLexer(new ANTLRStringStream(text));
+            MapCSSParser parser = new MapCSSParser(new CommonTokenStream(lexer));
             ITree tree = (ITree)parser.stylesheet().Tree;
-            errors = parser.NumberOfSyntaxErrors;
+            errors = lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors;
             messages = captured.ToString();
             return tree.ToStringTree();
         } finally {
@@ -152,6 +154,7 @@ public class ParserTests {
     public void LexerReportsAndSkipsBadCharacters() {
         string tree = Parse("way { a: 1 ` ; } node { }", out int errors, out string messages);
         Assert.Contains("line 1:12 no viable alternative at character", messages);
+        Assert.Equal(1, errors);
         Assert.Equal("(STYLESHEET (RULE (SIMPLE_SELECTOR way) (DECLARATION_BLOCK (DECLARATION a 1))) (RULE (SIMPLE_SELECTOR node) DECLARATION_BLOCK))", tree);
     }
 
@@ -167,6 +170,8 @@ public class ParserTests {
             Assert.Equal(0, Program.Main(new[] { file }));
             File.WriteAllText(file, "way { width: ; }");
             Console.SetError(TextWriter.Null);
+            Assert.Equal(1, Program.Main(new[] { file }));
+            File.WriteAllText(file, "way { color: $red; }");
             Assert.Equal(1, Program.Main(new[] { file }));
         } finally {
             Console.SetOut(stdout);
