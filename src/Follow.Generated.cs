@@ -323,11 +323,11 @@ public partial class MapCSSParser : Parser
             _single_value_in_declaration_value3976 = new BitSet(_single_value_in_declaration_value3976_data);
             // This is the start set of single_value. It differs from 228 by lacking the bits that
             // begin EVAL and LIST, so those forms cannot be nested inside a comma list.
-            ulong[] _119_in_declaration_value3979_data = new ulong[]{0x0000003008808200UL,0x00000001040C01F2UL};
+            ulong[] _119_in_declaration_value3979_data = new ulong[]{0x0000003008408200UL,0x00000001040C01F2UL};
             _119_in_declaration_value3979 = new BitSet(_119_in_declaration_value3979_data);
             ulong[] _single_value_in_declaration_value3981_data = new ulong[]{0x0000000000000002UL,0x0080000000000000UL};
             _single_value_in_declaration_value3981 = new BitSet(_single_value_in_declaration_value3981_data);
-            ulong[] _119_in_declaration_value3984_data = new ulong[]{0x0000003008808200UL,0x00000001040C01F2UL};
+            ulong[] _119_in_declaration_value3984_data = new ulong[]{0x0000003008408200UL,0x00000001040C01F2UL};
             _119_in_declaration_value3984 = new BitSet(_119_in_declaration_value3984_data);
             ulong[] _single_value_in_declaration_value3986_data = new ulong[]{0x0000000000000002UL,0x0080000000000000UL};
             _single_value_in_declaration_value3986 = new BitSet(_single_value_in_declaration_value3986_data);
@@ -346,13 +346,13 @@ public partial class MapCSSParser : Parser
             _118_in_declaration_value4009 = new BitSet(_118_in_declaration_value4009_data);
             ulong[] _LIST_in_declaration_value4024_data = new ulong[]{0x0000000000000000UL,0x0020000000000000UL};
             _LIST_in_declaration_value4024 = new BitSet(_LIST_in_declaration_value4024_data);
-            ulong[] _117_in_declaration_value4027_data = new ulong[]{0x0000003008808200UL,0x00000001040C01F2UL};
+            ulong[] _117_in_declaration_value4027_data = new ulong[]{0x0000003008408200UL,0x00000001040C01F2UL};
             _117_in_declaration_value4027 = new BitSet(_117_in_declaration_value4027_data);
             // Inside LIST(...) each value may be followed by 119 or the closing 118. Both bits sit
             // in the second word.
             ulong[] _single_value_in_declaration_value4029_data = new ulong[]{0x0000000000000000UL,0x00C0000000000000UL};
             _single_value_in_declaration_value4029 = new BitSet(_single_value_in_declaration_value4029_data);
-            ulong[] _119_in_declaration_value4032_data = new ulong[]{0x0000003008808200UL,0x00000001040C01F2UL};
+            ulong[] _119_in_declaration_value4032_data = new ulong[]{0x0000003008408200UL,0x00000001040C01F2UL};
             _119_in_declaration_value4032 = new BitSet(_119_in_declaration_value4032_data);
             ulong[] _single_value_in_declaration_value4034_data = new ulong[]{0x0000000000000000UL,0x00C0000000000000UL};
             _single_value_in_declaration_value4034 = new BitSet(_single_value_in_declaration_value4034_data);
