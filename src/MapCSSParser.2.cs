@@ -81,7 +81,7 @@ public partial class MapCSSParser : Parser {
                 }
                 }
                 break;
-            case 71:
+            case POSITIVE_FLOAT:
                 {
                 int LA28_3 = input.LA(2);
                 if ( (LA28_3 == RBRACE || LA28_3 == SEMICOLON) ) {
@@ -132,7 +132,7 @@ public partial class MapCSSParser : Parser {
                 }
                 }
                 break;
-            case 70:
+            case POINTS:
                 {
                 int LA28_6 = input.LA(2);
                 if ( (LA28_6 == RBRACE || LA28_6 == SEMICOLON) ) {
@@ -149,7 +149,7 @@ public partial class MapCSSParser : Parser {
                 }
                 }
                 break;
-            case 69:
+            case PIXELS:
                 {
                 int LA28_7 = input.LA(2);
                 if ( (LA28_7 == RBRACE || LA28_7 == SEMICOLON) ) {
@@ -368,7 +368,7 @@ public partial class MapCSSParser : Parser {
                                                 }
                                                 }
                                                 break;
-                                            case 71:
+                                            case POSITIVE_FLOAT:
                                                 {
                                                 int LA28_40 = input.LA(10);
                                                 if ( (LA28_40 == T__118) ) {
@@ -545,7 +545,7 @@ public partial class MapCSSParser : Parser {
                 }
                 }
                 break;
-            case 9:
+            case CSS_IDENT:
                 {
                 int LA28_16 = input.LA(2);
                 if ( (LA28_16 == RBRACE || LA28_16 == SEMICOLON) ) {
@@ -581,7 +581,7 @@ public partial class MapCSSParser : Parser {
                     if ( (LA28_24 == T__118) ) {
                         alt28 = 5;
                     }
-                    else if ( (LA28_24 == 9 || LA28_24 == DQUOTED_STRING || LA28_24 == HEXCOLOR || LA28_24 == INCREMENT || (LA28_24 >= NEGATIVE_FLOAT && LA28_24 <= NEGATIVE_INT) || LA28_24 == OSM_TAG || (LA28_24 >= PERCENTAGE && LA28_24 <= POSITIVE_INT) || (LA28_24 >= RGB && LA28_24 <= RGBA) || LA28_24 == SQUOTED_STRING || LA28_24 == URL) ) {
+                    else if ( (LA28_24 == CSS_IDENT || LA28_24 == DQUOTED_STRING || LA28_24 == HEXCOLOR || LA28_24 == INCREMENT || (LA28_24 >= NEGATIVE_FLOAT && LA28_24 <= NEGATIVE_INT) || LA28_24 == OSM_TAG || (LA28_24 >= PERCENTAGE && LA28_24 <= POSITIVE_INT) || (LA28_24 >= RGB && LA28_24 <= RGBA) || LA28_24 == SQUOTED_STRING || LA28_24 == URL) ) {
                         alt28 = 4;
                     }
                     else {

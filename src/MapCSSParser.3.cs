@@ -130,8 +130,8 @@ public partial class MapCSSParser : Parser {
 				}
 				break;
 			case DQUOTED_STRING:
-			// Token type 90 is treated like DQUOTED_STRING because both can start the quoted rule.
-			case 90:
+			// SQUOTED_STRING is treated like DQUOTED_STRING because both can start the quoted rule.
+			case SQUOTED_STRING:
 				{
 				alt76 = 13;
 				}
@@ -141,9 +141,9 @@ public partial class MapCSSParser : Parser {
 				alt76 = 14;
 				}
 				break;
-			// Token type 9 is the only first token that leads to cssident here; other identifier
+			// CSS_IDENT is the only first token that leads to cssident here; other identifier
 			// forms fall to the NoViableAltException below.
-			case 9:
+			case CSS_IDENT:
 				{
 				alt76 = 15;
 				}
@@ -359,7 +359,7 @@ public partial class MapCSSParser : Parser {
 				rgb = (IToken)Match(input,RGB,Follow._RGB_in_single_value4345); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_RGB.Add(rgb);
 
-				char_literal18=(IToken)Match(input,117,Follow._117_in_single_value4347); if (state.failed) return retval; 
+				char_literal18=(IToken)Match(input,T__117,Follow._117_in_single_value4347); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_117.Add(char_literal18);
 
 				// Only POSITIVE_INT is accepted for each channel, so a negative or fractional
@@ -367,19 +367,19 @@ public partial class MapCSSParser : Parser {
 				t3 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4351); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t3);
 
-				char_literal21=(IToken)Match(input,119,Follow._119_in_single_value4353); if (state.failed) return retval; 
+				char_literal21=(IToken)Match(input,T__119,Follow._119_in_single_value4353); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_119.Add(char_literal21);
 
 				t4 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4357); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t4);
 
-				char_literal24=(IToken)Match(input,119,Follow._119_in_single_value4359); if (state.failed) return retval; 
+				char_literal24=(IToken)Match(input,T__119,Follow._119_in_single_value4359); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_119.Add(char_literal24);
 
 				t5 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4363); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t5);
 
-				char_literal26=(IToken)Match(input,118,Follow._118_in_single_value4365); if (state.failed) return retval; 
+				char_literal26=(IToken)Match(input,T__118,Follow._118_in_single_value4365); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_118.Add(char_literal26);
 
 
@@ -417,19 +417,19 @@ public partial class MapCSSParser : Parser {
 				rgba = (IToken)Match(input,RGBA,Follow._RGBA_in_single_value4408); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_RGBA.Add(rgba);
 
-				char_literal29=(IToken)Match(input,117,Follow._117_in_single_value4410); if (state.failed) return retval; 
+				char_literal29=(IToken)Match(input,T__117,Follow._117_in_single_value4410); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_117.Add(char_literal29);
 
 				t6 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4414); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t6);
 
-				char_literal31=(IToken)Match(input,119,Follow._119_in_single_value4416); if (state.failed) return retval; 
+				char_literal31=(IToken)Match(input,T__119,Follow._119_in_single_value4416); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_119.Add(char_literal31);
 
 				t7 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4420); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t7);
 
-				char_literal34=(IToken)Match(input,119,Follow._119_in_single_value4422); if (state.failed) return retval; 
+				char_literal34=(IToken)Match(input,T__119,Follow._119_in_single_value4422); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_119.Add(char_literal34);
 
 				// RGBA needs a fourth, comma-separated num before the closing parenthesis; a
@@ -437,7 +437,7 @@ public partial class MapCSSParser : Parser {
 				t8 = (IToken)Match(input,POSITIVE_INT,Follow._POSITIVE_INT_in_single_value4426); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_POSITIVE_INT.Add(t8);
 
-				char_literal36=(IToken)Match(input,119,Follow._119_in_single_value4428); if (state.failed) return retval; 
+				char_literal36=(IToken)Match(input,T__119,Follow._119_in_single_value4428); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_119.Add(char_literal36);
 
 				PushFollow(Follow._num_in_single_value4432);
@@ -445,7 +445,7 @@ public partial class MapCSSParser : Parser {
 				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) stream_num.Add(num27.Tree);
-				char_literal39=(IToken)Match(input,118,Follow._118_in_single_value4434); if (state.failed) return retval; 
+				char_literal39=(IToken)Match(input,T__118,Follow._118_in_single_value4434); if (state.failed) return retval; 
 				if ( state.backtracking == 0 ) stream_118.Add(char_literal39);
 
 

@@ -27,11 +27,11 @@ public partial class MapCSSParser : Parser
             int alt8 = 2;
             int LA8_0 = input.LA(1);
 
-            if ( (LA8_0 == 114) && (EvaluatePredicate(synpred14_MapCSS_fragment)) )
+            if ( (LA8_0 == T__114) && (EvaluatePredicate(synpred14_MapCSS_fragment)) )
             {
                 alt8 = 1;
             }
-            else if ( (LA8_0 == CSS_IDENT || LA8_0 == DQUOTED_STRING || (LA8_0 >= NEGATIVE_FLOAT && LA8_0 <= NEGATIVE_INT) || LA8_0 == OSM_TAG || (LA8_0 >= POSITIVE_FLOAT && LA8_0 <= POSITIVE_INT) || LA8_0 == SQUOTED_STRING || LA8_0 == 117) )
+            else if ( (LA8_0 == CSS_IDENT || LA8_0 == DQUOTED_STRING || (LA8_0 >= NEGATIVE_FLOAT && LA8_0 <= NEGATIVE_INT) || LA8_0 == OSM_TAG || (LA8_0 >= POSITIVE_FLOAT && LA8_0 <= POSITIVE_INT) || LA8_0 == SQUOTED_STRING || LA8_0 == T__117) )
             {
                 alt8 = 2;
             }
@@ -47,7 +47,7 @@ public partial class MapCSSParser : Parser
                 case 1 :
                     // src/MapCSS/MapCSSParser.g:167:4: '!' t= primaryExpression
                     {
-                    	char_literal47 = (Antlr.Runtime.IToken)Match(input,114,Follow._114_in_unaryExpression5603); if (state.failed) return retval; 
+                    	char_literal47 = (Antlr.Runtime.IToken)Match(input,T__114,Follow._114_in_unaryExpression5603); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_114.Add(char_literal47);
 
                     	PushFollow(Follow._primaryExpression_in_unaryExpression5605);
@@ -177,7 +177,7 @@ public partial class MapCSSParser : Parser
             int alt10 = 9;
             switch ( input.LA(1) ) 
             {
-            case 117:
+            case T__117:
             	{
                 alt10 = 1;
                 }
@@ -186,11 +186,11 @@ public partial class MapCSSParser : Parser
             	{
                 int LA10_2 = input.LA(2);
 
-                if ( (LA10_2 == 117) )
+                if ( (LA10_2 == T__117) )
                 {
                     alt10 = 2;
                 }
-                else if ( (LA10_2 == DIV || LA10_2 == OP_AND || LA10_2 == OP_EQ || (LA10_2 >= OP_GE && LA10_2 <= OP_LT) || (LA10_2 >= OP_MOD && LA10_2 <= OP_MUL) || LA10_2 == OP_NEQ || (LA10_2 >= OP_OR && LA10_2 <= OP_PLUS) || (LA10_2 >= 118 && LA10_2 <= 120)) )
+                else if ( (LA10_2 == DIV || LA10_2 == OP_AND || LA10_2 == OP_EQ || (LA10_2 >= OP_GE && LA10_2 <= OP_LT) || (LA10_2 >= OP_MOD && LA10_2 <= OP_MUL) || LA10_2 == OP_NEQ || (LA10_2 >= OP_OR && LA10_2 <= OP_PLUS) || (LA10_2 >= T__118 && LA10_2 <= T__120)) )
                 {
                     alt10 = 8;
                 }
@@ -224,7 +224,7 @@ public partial class MapCSSParser : Parser
                 }
                 break;
             case SQUOTED_STRING:
-            case 15:
+            case DQUOTED_STRING:
             	{
                 alt10 = 7;
                 }
@@ -247,7 +247,7 @@ public partial class MapCSSParser : Parser
                 case 1 :
                     // src/MapCSS/MapCSSParser.g:174:4: '(' expr ')'
                     {
-                    	char_literal55 = (Antlr.Runtime.IToken)Match(input,117,Follow._117_in_primaryExpression5666); if (state.failed) return retval; 
+                    	char_literal55 = (Antlr.Runtime.IToken)Match(input,T__117,Follow._117_in_primaryExpression5666); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_117.Add(char_literal55);
 
                     	PushFollow(Follow._expr_in_primaryExpression5668);
@@ -255,7 +255,7 @@ public partial class MapCSSParser : Parser
                     	PopFollow();
                     	if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_expr.Add(expr53.Tree);
-                    	char_literal57 = (Antlr.Runtime.IToken)Match(input,118,Follow._118_in_primaryExpression5670); if (state.failed) return retval; 
+                    	char_literal57 = (Antlr.Runtime.IToken)Match(input,T__118,Follow._118_in_primaryExpression5670); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_118.Add(char_literal57);
 
 
@@ -285,14 +285,14 @@ public partial class MapCSSParser : Parser
                     	CSS_IDENT56 = (Antlr.Runtime.IToken)Match(input,CSS_IDENT,Follow._CSS_IDENT_in_primaryExpression5692); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_CSS_IDENT.Add(CSS_IDENT56);
 
-                    	char_literal57 = (Antlr.Runtime.IToken)Match(input,117,Follow._117_in_primaryExpression5694); if (state.failed) return retval; 
+                    	char_literal57 = (Antlr.Runtime.IToken)Match(input,T__117,Follow._117_in_primaryExpression5694); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_117.Add(char_literal57);
 
                     	// src/MapCSS/MapCSSParser.g:176:19: (args )?
                     	int alt9 = 2;
                     	int LA9_0 = input.LA(1);
 
-                    	if ( (LA9_0 == CSS_IDENT || LA9_0 == DQUOTED_STRING || (LA9_0 >= NEGATIVE_FLOAT && LA9_0 <= NEGATIVE_INT) || LA9_0 == OSM_TAG || (LA9_0 >= POSITIVE_FLOAT && LA9_0 <= POSITIVE_INT) || LA9_0 == SQUOTED_STRING || LA9_0 == 114 || LA9_0 == 117) )
+                    	if ( (LA9_0 == CSS_IDENT || LA9_0 == DQUOTED_STRING || (LA9_0 >= NEGATIVE_FLOAT && LA9_0 <= NEGATIVE_INT) || LA9_0 == OSM_TAG || (LA9_0 >= POSITIVE_FLOAT && LA9_0 <= POSITIVE_INT) || LA9_0 == SQUOTED_STRING || LA9_0 == T__114 || LA9_0 == T__117) )
                     	{
                     	    alt9 = 1;
                     	}
@@ -312,7 +312,7 @@ public partial class MapCSSParser : Parser
 
                     	}
 
-                    	char_literal59 = (Antlr.Runtime.IToken)Match(input,118,Follow._118_in_primaryExpression5699); if (state.failed) return retval; 
+                    	char_literal59 = (Antlr.Runtime.IToken)Match(input,T__118,Follow._118_in_primaryExpression5699); if (state.failed) return retval; 
                     	if ( (state.backtracking==0) ) stream_118.Add(char_literal59);
 
 
@@ -624,7 +624,7 @@ public partial class MapCSSParser : Parser
     private void synpred10_MapCSS_fragment() {        // src/MapCSS/MapCSSParser.g:118:6: ( '-' )
         // src/MapCSS/MapCSSParser.g:118:6: '-'
         {
-        	Match(input,120,Follow._120_in_synpred10_MapCSS5303); if (state.failed) return ;
+        	Match(input,T__120,Follow._120_in_synpred10_MapCSS5303); if (state.failed) return ;
 
         }
     }
@@ -664,7 +664,7 @@ public partial class MapCSSParser : Parser
     private void synpred14_MapCSS_fragment() {        // src/MapCSS/MapCSSParser.g:167:4: ( '!' )
         // src/MapCSS/MapCSSParser.g:167:4: '!'
         {
-        	Match(input,114,Follow._114_in_synpred14_MapCSS5598); if (state.failed) return ;
+        	Match(input,T__114,Follow._114_in_synpred14_MapCSS5598); if (state.failed) return ;
 
         }
     }

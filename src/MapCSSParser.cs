@@ -879,7 +879,7 @@ public partial class MapCSSParser : Parser {
                 int alt3=2;
                 int LA3_1 = input.LA(1);
 
-                if ((LA3_1==119))
+                if ((LA3_1==T__119))
                 {
                     int LA3_2 = input.LA(2);
 
@@ -894,7 +894,7 @@ public partial class MapCSSParser : Parser {
                 case 1:
                     // ',' selector
                     {
-                    char_literal6=(IToken)Match(input,119,Follow._119_in_rule2741); if (state.failed) return retval;
+                    char_literal6=(IToken)Match(input,T__119,Follow._119_in_rule2741); if (state.failed) return retval;
                     if (state.backtracking == 0) stream_119.Add(char_literal6);
 
                     PushFollow(Follow._selector_in_rule2743);
@@ -919,7 +919,7 @@ public partial class MapCSSParser : Parser {
                 int alt4=2;
                 int LA4_1 = input.LA(1);
 
-                if ((LA4_1==119))
+                if ((LA4_1==T__119))
                 {
                     alt4 = 1;
                 }
@@ -929,7 +929,7 @@ public partial class MapCSSParser : Parser {
                 case 1:
                     // ','
                     {
-                    char_literal8=(IToken)Match(input,119,Follow._119_in_rule2747); if (state.failed) return retval;
+                    char_literal8=(IToken)Match(input,T__119,Follow._119_in_rule2747); if (state.failed) return retval;
                     if (state.backtracking == 0) stream_119.Add(char_literal8);
                     }
                     break;
@@ -1036,7 +1036,7 @@ public partial class MapCSSParser : Parser {
             URL33=(IToken)Match(input,URL,Follow._URL_in_import_statement2982); if (state.failed) return retval;
             if (state.backtracking == 0) stream_URL.Add(URL33);
 
-            char_literal34=(IToken)Match(input,117,Follow._117_in_import_statement2984); if (state.failed) return retval;
+            char_literal34=(IToken)Match(input,T__117,Follow._117_in_import_statement2984); if (state.failed) return retval;
             if (state.backtracking == 0) stream_117.Add(char_literal34);
 
             PushFollow(Follow._quoted_in_import_statement2988);
@@ -1044,7 +1044,7 @@ public partial class MapCSSParser : Parser {
             PopFollow();
             if (state.failed) return retval;
             if (state.backtracking == 0) stream_quoted.Add(url.Tree);
-            char_literal35=(IToken)Match(input,118,Follow._118_in_import_statement2990); if (state.failed) return retval;
+            char_literal35=(IToken)Match(input,T__118,Follow._118_in_import_statement2990); if (state.failed) return retval;
             if (state.backtracking == 0) stream_118.Add(char_literal35);
 
             media=(IToken)Match(input,CSS_IDENT,Follow._CSS_IDENT_in_import_statement2994); if (state.failed) return retval;
@@ -1137,7 +1137,7 @@ public partial class MapCSSParser : Parser {
             int alt8=2;
             int LA8_1 = input.LA(1);
 
-            if ((LA8_1==115||LA8_1==121))
+            if ((LA8_1==T__115||LA8_1==T__121))
             {
                 alt8 = 1;
             }
@@ -1215,7 +1215,7 @@ public partial class MapCSSParser : Parser {
                 int alt11=2;
                 int LA11_1 = input.LA(1);
 
-                if ((LA11_1==COLON||LA11_1==116||LA11_1==122))
+                if ((LA11_1==COLON||LA11_1==T__116||LA11_1==T__122))
                 {
                     alt11 = 1;
                 }
@@ -1245,7 +1245,7 @@ public partial class MapCSSParser : Parser {
             int alt12=2;
             int LA12_1 = input.LA(1);
 
-            if ((LA12_1==123))
+            if ((LA12_1==T__123))
             {
                 alt12 = 1;
             }
@@ -1466,11 +1466,11 @@ public partial class MapCSSParser : Parser {
             int alt19=2;
             int LA19_1 = input.LA(1);
 
-            if ((LA19_1==115))
+            if ((LA19_1==T__115))
             {
                 alt19 = 1;
             }
-            else if ((LA19_1==121))
+            else if ((LA19_1==T__121))
             {
                 alt19 = 2;
             }
@@ -1485,7 +1485,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // '!.' cssident
                 {
-                string_literal81=(IToken)Match(input,115,Follow._115_in_class_selector3648); if (state.failed) return retval;
+                string_literal81=(IToken)Match(input,T__115,Follow._115_in_class_selector3648); if (state.failed) return retval;
                 if (state.backtracking == 0) stream_115.Add(string_literal81);
 
                 PushFollow(Follow._cssident_in_class_selector3651);
@@ -1525,7 +1525,7 @@ public partial class MapCSSParser : Parser {
             case 2:
                 // '.' cssident
                 {
-                char_literal83=(IToken)Match(input,121,Follow._121_in_class_selector3668); if (state.failed) return retval;
+                char_literal83=(IToken)Match(input,T__121,Follow._121_in_class_selector3668); if (state.failed) return retval;
                 if (state.backtracking == 0) stream_121.Add(char_literal83);
 
                 PushFollow(Follow._cssident_in_class_selector3671);
@@ -1738,12 +1738,12 @@ public partial class MapCSSParser : Parser {
             int alt20=3;
             switch (input.LA(1))
             {
-            case 122:
+            case T__122:
                 {
                 alt20 = 1;
                 }
                 break;
-            case 116:
+            case T__116:
                 {
                 alt20 = 2;
                 }
@@ -1766,7 +1766,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // ':!' cssident
                 {
-                string_literal85=(IToken)Match(input,122,Follow._122_in_pseudo_class_selector3700); if (state.failed) return retval;
+                string_literal85=(IToken)Match(input,T__122,Follow._122_in_pseudo_class_selector3700); if (state.failed) return retval;
                 if (state.backtracking == 0) stream_122.Add(string_literal85);
 
                 PushFollow(Follow._cssident_in_pseudo_class_selector3702);
@@ -1806,7 +1806,7 @@ public partial class MapCSSParser : Parser {
             case 2:
                 // '!:' cssident
                 {
-                string_literal87=(IToken)Match(input,116,Follow._116_in_pseudo_class_selector3723); if (state.failed) return retval;
+                string_literal87=(IToken)Match(input,T__116,Follow._116_in_pseudo_class_selector3723); if (state.failed) return retval;
                 if (state.backtracking == 0) stream_116.Add(string_literal87);
 
                 PushFollow(Follow._cssident_in_pseudo_class_selector3725);
@@ -3045,7 +3045,7 @@ public partial class MapCSSParser : Parser {
                 int alt31=2;
                 int LA31_1 = input.LA(1);
 
-                if ((LA31_1==119))
+                if ((LA31_1==T__119))
                 {
                     alt31 = 1;
                 }
@@ -3055,7 +3055,7 @@ public partial class MapCSSParser : Parser {
                 case 1:
                     // ',' ! expr
                     {
-                    char_literal158=(IToken)Match(input,119,Follow._119_in_args4591); if (state.failed) return retval;
+                    char_literal158=(IToken)Match(input,T__119,Follow._119_in_args4591); if (state.failed) return retval;
                     PushFollow(Follow._expr_in_args4593);
                     expr159=expr();
                     PopFollow();
@@ -3124,7 +3124,7 @@ public partial class MapCSSParser : Parser {
             {
                 alt32 = 1;
             }
-            else if (((LA32_1>=118 && LA32_1<=119)))
+            else if (((LA32_1>=T__118 && LA32_1<=T__119)))
             {
                 alt32 = 2;
             }
@@ -3251,7 +3251,7 @@ public partial class MapCSSParser : Parser {
             {
                 alt33 = 1;
             }
-            else if ((LA33_1==OP_OR||(LA33_1>=118 && LA33_1<=119)))
+            else if ((LA33_1==OP_OR||(LA33_1>=T__118 && LA33_1<=T__119)))
             {
                 alt33 = 2;
             }
@@ -3384,7 +3384,7 @@ public partial class MapCSSParser : Parser {
             {
                 alt34 = 2;
             }
-            else if ((LA34_1==OP_AND||LA34_1==OP_OR||(LA34_1>=118 && LA34_1<=119)))
+            else if ((LA34_1==OP_AND||LA34_1==OP_OR||(LA34_1>=T__118 && LA34_1<=T__119)))
             {
                 alt34 = 3;
             }

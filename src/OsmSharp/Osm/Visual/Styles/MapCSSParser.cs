@@ -204,11 +204,11 @@ public partial class MapCSSParser : Parser
                 {
                     alt6 = 9;
                 }
-                else if ( (LA6_1 == 77) )
+                else if ( (LA6_1 == RBRACKET) )
                 {
                     alt6 = 1;
                 }
-                else if ( (LA6_1 == 43 || (LA6_1 >= 45 && LA6_1 <= 46) || (LA6_1 >= 48 && LA6_1 <= 51) || LA6_1 == 57 || (LA6_1 >= 62 && LA6_1 <= 63)) )
+                else if ( (LA6_1 == OP_CONTAINS || (LA6_1 >= OP_ENDS_WITH && LA6_1 <= OP_EQ) || (LA6_1 >= OP_GE && LA6_1 <= OP_LT) || LA6_1 == OP_NEQ || (LA6_1 >= OP_STARTS_WITH && LA6_1 <= OP_SUBSTRING)) )
                 {
                     alt6 = 3;
                 }
@@ -236,11 +236,11 @@ public partial class MapCSSParser : Parser
             {
                 int LA6_2 = input.LA(2);
 
-                if ( (LA6_2 == 77) )
+                if ( (LA6_2 == RBRACKET) )
                 {
                     alt6 = 1;
                 }
-                else if ( (LA6_2 == 43 || (LA6_2 >= 45 && LA6_2 <= 46) || (LA6_2 >= 48 && LA6_2 <= 51) || LA6_2 == 57 || (LA6_2 >= 62 && LA6_2 <= 63)) )
+                else if ( (LA6_2 == OP_CONTAINS || (LA6_2 >= OP_ENDS_WITH && LA6_2 <= OP_EQ) || (LA6_2 >= OP_GE && LA6_2 <= OP_LT) || LA6_2 == OP_NEQ || (LA6_2 >= OP_STARTS_WITH && LA6_2 <= OP_SUBSTRING)) )
                 {
                     alt6 = 3;
                 }
@@ -269,11 +269,11 @@ public partial class MapCSSParser : Parser
                 // token 77 after it, it is an existence test of the quoted key, and with T__124
                 // after it, it is a truthiness test. No match form (OP_MATCH) starts with a quoted
                 // string.
-                if ( (LA6_3 == 43 || (LA6_3 >= 45 && LA6_3 <= 46) || (LA6_3 >= 48 && LA6_3 <= 51) || LA6_3 == 57 || (LA6_3 >= 62 && LA6_3 <= 63)) )
+                if ( (LA6_3 == OP_CONTAINS || (LA6_3 >= OP_ENDS_WITH && LA6_3 <= OP_EQ) || (LA6_3 >= OP_GE && LA6_3 <= OP_LT) || LA6_3 == OP_NEQ || (LA6_3 >= OP_STARTS_WITH && LA6_3 <= OP_SUBSTRING)) )
                 {
                     alt6 = 3;
                 }
-                else if ( (LA6_3 == 77) )
+                else if ( (LA6_3 == RBRACKET) )
                 {
                     alt6 = 2;
                 }
@@ -294,11 +294,11 @@ public partial class MapCSSParser : Parser
             {
                 int LA6_4 = input.LA(2);
 
-                if ( (LA6_4 == 43 || (LA6_4 >= 45 && LA6_4 <= 46) || (LA6_4 >= 48 && LA6_4 <= 51) || LA6_4 == 57 || (LA6_4 >= 62 && LA6_4 <= 63)) )
+                if ( (LA6_4 == OP_CONTAINS || (LA6_4 >= OP_ENDS_WITH && LA6_4 <= OP_EQ) || (LA6_4 >= OP_GE && LA6_4 <= OP_LT) || LA6_4 == OP_NEQ || (LA6_4 >= OP_STARTS_WITH && LA6_4 <= OP_SUBSTRING)) )
                 {
                     alt6 = 3;
                 }
-                else if ( (LA6_4 == 77) )
+                else if ( (LA6_4 == RBRACKET) )
                 {
                     alt6 = 2;
                 }
@@ -315,7 +315,7 @@ public partial class MapCSSParser : Parser
                     throw nvae_d6s4;
                 }
             }
-            else if ( ((LA6_0 >= 36 && LA6_0 <= NEGATIVE_INT) || (LA6_0 >= 71 && LA6_0 <= POSITIVE_INT)) )
+            else if ( ((LA6_0 >= NEGATIVE_FLOAT && LA6_0 <= NEGATIVE_INT) || (LA6_0 >= POSITIVE_FLOAT && LA6_0 <= POSITIVE_INT)) )
             {
                 alt6 = 3;
             }

@@ -68,8 +68,8 @@
                     // relational expression in the grammar has to be listed here as well, or input
                     // using it is rejected.
                     switch (LA4_6) {
-                        case 42:
-                        case 46:
+                        case OP_AND:
+                        case OP_EQ:
                         case OP_NEQ:
                         case OP_OR:
                         case T__118:
@@ -351,8 +351,8 @@
                     // returns. A token missing from this list fails here even if an enclosing rule
                     // could accept it.
                     switch (LA5_11) {
-                        case 42:
-                        case 46:
+                        case OP_AND:
+                        case OP_EQ:
                         case OP_GE:
                         case OP_GT:
                         case OP_LE:
@@ -416,7 +416,7 @@
                             // The matched '-' token is not placed in the tree. The rewrite below
                             // creates a new OP_MINUS node instead, so code reading the tree must
                             // test for OP_MINUS rather than for the type matched here.
-                            char_literal394 = ((Antlr.Runtime.IToken)(Match(input, 120, Follow._120_in_additiveExpression5308)));
+                            char_literal394 = ((Antlr.Runtime.IToken)(Match(input, T__120, Follow._120_in_additiveExpression5308)));
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_120.Add(char_literal394);
                             PushFollow(Follow._additiveExpression_in_additiveExpression5311);
@@ -535,8 +535,8 @@
                     // additiveExpression reads them after this rule returns. Any token both outer
                     // rules may read next has to appear here.
                     switch (LA6_14) {
-                        case 42:
-                        case 46:
+                        case OP_AND:
+                        case OP_EQ:
                         case OP_NEQ:
                         case OP_OR:
                         case T__118:
