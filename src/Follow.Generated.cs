@@ -1,10 +1,5 @@
-using System;
-using System.Collections.Generic;
 using Antlr.Runtime;
-using IList 	= System.Collections.IList;
 
-#pragma warning disable CS0219 // Variable is assigned but its value is never used
-#pragma warning disable CS3021 // Type or member does not need a CLSCompliant attribute
 public partial class MapCSSParser : Parser 
 {
     private static partial class Follow

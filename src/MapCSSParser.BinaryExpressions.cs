@@ -17,7 +17,7 @@
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> retval = new Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>();
             // Start is captured before anything is consumed. It bounds both the result tree and
             // the error node built in the catch block.
-            retval.Start = ((Antlr.Runtime.IToken)(input.LT(1)));
+            retval.Start = input.LT(1);
             object root_0 = null;
             Antlr.Runtime.IToken OP_LT380 = default(Antlr.Runtime.IToken);
             Antlr.Runtime.IToken OP_LE383 = default(Antlr.Runtime.IToken);
@@ -100,7 +100,7 @@
                             // Match consumes the operator. On a mismatch during backtracking it
                             // sets state.failed instead of throwing, which is why the flag is
                             // checked next.
-                            OP_LT380 = ((Antlr.Runtime.IToken)(Match(input, OP_LT, Follow._OP_LT_in_relationalExpression5061)));
+                            OP_LT380 = (Antlr.Runtime.IToken)Match(input, OP_LT, Follow._OP_LT_in_relationalExpression5061);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_LT.Add(OP_LT380);
                             PushFollow(Follow._additiveExpression_in_relationalExpression5063);
@@ -116,19 +116,18 @@
                                 // elements:          OP_LT, additiveExpression, additiveExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                                 // A nil root holds the rewrite result. RulePostProcessing at the
                                 // end of the rule unwraps a nil root with a single child, so
                                 // callers receive the operator node itself.
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_LT additiveExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
+                                        object root_1 = adaptor.Nil();
                                         // BecomeRoot makes the operator token the root, so the
                                         // children added next are its operands: "3 OP_LT 10" gives
                                         // ^(OP_LT 3 10).
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_LT.NextNode())), root_1)));
+                                        root_1 = adaptor.BecomeRoot(stream_OP_LT.NextNode(), root_1);
                                         // At least one operand is required here.
                                         // RewriteEarlyExitException is not a RecognitionException,
                                         // so the catch block below does not handle it and it
@@ -139,7 +138,7 @@
                                         // Both operands share one stream and are drained in
                                         // insertion order, left then right.
                                         while (stream_additiveExpression.HasNext) {
-                                            adaptor.AddChild(root_1, ((object)(stream_additiveExpression.NextTree())));
+                                            adaptor.AddChild(root_1, stream_additiveExpression.NextTree());
                                         }
                                         stream_additiveExpression.Reset();
                                         adaptor.AddChild(root_0, root_1);
@@ -153,7 +152,7 @@
                     case 2: {
                         // OP_LE additiveExpression
                         {
-                            OP_LE383 = ((Antlr.Runtime.IToken)(Match(input, OP_LE, Follow._OP_LE_in_relationalExpression5094)));
+                            OP_LE383 = (Antlr.Runtime.IToken)Match(input, OP_LE, Follow._OP_LE_in_relationalExpression5094);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_LE.Add(OP_LE383);
                             PushFollow(Follow._additiveExpression_in_relationalExpression5096);
@@ -166,18 +165,17 @@
                                 // elements:          OP_LE, additiveExpression, additiveExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_LE additiveExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_LE.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_LE.NextNode(), root_1);
                                         if (!(stream_additiveExpression.HasNext)) {
                                             throw new Antlr.Runtime.Tree.RewriteEarlyExitException();
                                         }
                                         while (stream_additiveExpression.HasNext) {
-                                            adaptor.AddChild(root_1, ((object)(stream_additiveExpression.NextTree())));
+                                            adaptor.AddChild(root_1, stream_additiveExpression.NextTree());
                                         }
                                         stream_additiveExpression.Reset();
                                         adaptor.AddChild(root_0, root_1);
@@ -191,7 +189,7 @@
                     case 3: {
                         // OP_GT additiveExpression
                         {
-                            OP_GT386 = ((Antlr.Runtime.IToken)(Match(input, OP_GT, Follow._OP_GT_in_relationalExpression5127)));
+                            OP_GT386 = (Antlr.Runtime.IToken)Match(input, OP_GT, Follow._OP_GT_in_relationalExpression5127);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_GT.Add(OP_GT386);
                             PushFollow(Follow._additiveExpression_in_relationalExpression5129);
@@ -206,18 +204,17 @@
                                 // elements:          additiveExpression, additiveExpression, OP_GT
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_GT additiveExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_GT.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_GT.NextNode(), root_1);
                                         if (!(stream_additiveExpression.HasNext)) {
                                             throw new Antlr.Runtime.Tree.RewriteEarlyExitException();
                                         }
                                         while (stream_additiveExpression.HasNext) {
-                                            adaptor.AddChild(root_1, ((object)(stream_additiveExpression.NextTree())));
+                                            adaptor.AddChild(root_1, stream_additiveExpression.NextTree());
                                         }
                                         stream_additiveExpression.Reset();
                                         adaptor.AddChild(root_0, root_1);
@@ -231,7 +228,7 @@
                     case 4: {
                         // OP_GE additiveExpression
                         {
-                            OP_GE389 = ((Antlr.Runtime.IToken)(Match(input, OP_GE, Follow._OP_GE_in_relationalExpression5160)));
+                            OP_GE389 = (Antlr.Runtime.IToken)Match(input, OP_GE, Follow._OP_GE_in_relationalExpression5160);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_GE.Add(OP_GE389);
                             PushFollow(Follow._additiveExpression_in_relationalExpression5162);
@@ -244,18 +241,17 @@
                                 // elements:          additiveExpression, additiveExpression, OP_GE
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_GE additiveExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_GE.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_GE.NextNode(), root_1);
                                         if (!(stream_additiveExpression.HasNext)) {
                                             throw new Antlr.Runtime.Tree.RewriteEarlyExitException();
                                         }
                                         while (stream_additiveExpression.HasNext) {
-                                            adaptor.AddChild(root_1, ((object)(stream_additiveExpression.NextTree())));
+                                            adaptor.AddChild(root_1, stream_additiveExpression.NextTree());
                                         }
                                         stream_additiveExpression.Reset();
                                         adaptor.AddChild(root_0, root_1);
@@ -275,8 +271,7 @@
                                 // elements:          additiveExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> additiveExpression
                                 {
                                     adaptor.AddChild(root_0, stream_additiveExpression.NextTree());
@@ -289,11 +284,11 @@
                 }
                 // Stop is the last token this rule consumed, including any right operand. Together
                 // with Start it records the source span of the result tree.
-                retval.Stop = ((Antlr.Runtime.IToken)(input.LT(-1)));
+                retval.Stop = input.LT(-1);
                 // This is skipped while backtracking because no tree exists to post-process.
                 if ((state.backtracking == 0)) {
-                    retval.Tree = ((object)(adaptor.RulePostProcessing(root_0)));
-                    adaptor.SetTokenBoundaries(((object)(retval.Tree)), ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(retval.Stop)));
+                    retval.Tree = adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException e) {
@@ -302,7 +297,7 @@
                 // consumed token, so the enclosing rule can continue.
                 ReportError(e);
                 Recover(input, e);
-                retval.Tree = ((object)(adaptor.ErrorNode(input, ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(input.LT(-1))), e)));
+                retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
             }
             return retval;
         }
@@ -316,14 +311,13 @@
         [Antlr.Runtime.GrammarRuleAttribute("additiveExpression")]
         private Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression() {
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> retval = new Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>();
-            retval.Start = ((Antlr.Runtime.IToken)(input.LT(1)));
+            retval.Start = input.LT(1);
             object root_0 = null;
             Antlr.Runtime.IToken OP_PLUS391 = default(Antlr.Runtime.IToken);
             Antlr.Runtime.IToken char_literal394 = default(Antlr.Runtime.IToken);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> multiplicativeExpression392 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression393 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression395 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
-            Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> additiveExpression396 = default(Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>);
             Antlr.Runtime.Tree.RewriteRuleTokenStream stream_OP_PLUS = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token OP_PLUS");
             Antlr.Runtime.Tree.RewriteRuleTokenStream stream_120 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(adaptor, "token 120");
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_multiplicativeExpression = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule multiplicativeExpression");
@@ -378,7 +372,7 @@
                     case 1: {
                         // OP_PLUS additiveExpression
                         {
-                            OP_PLUS391 = ((Antlr.Runtime.IToken)(Match(input, OP_PLUS, Follow._OP_PLUS_in_additiveExpression5274)));
+                            OP_PLUS391 = (Antlr.Runtime.IToken)Match(input, OP_PLUS, Follow._OP_PLUS_in_additiveExpression5274);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_PLUS.Add(OP_PLUS391);
                             PushFollow(Follow._additiveExpression_in_additiveExpression5277);
@@ -391,13 +385,12 @@
                                 // elements:          OP_PLUS, additiveExpression, multiplicativeExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_PLUS multiplicativeExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_PLUS.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_PLUS.NextNode(), root_1);
                                         // The left multiplicativeExpression becomes the first
                                         // child and the recursive right side the second.
                                         adaptor.AddChild(root_1, stream_multiplicativeExpression.NextTree());
@@ -416,7 +409,7 @@
                             // The matched '-' token is not placed in the tree. The rewrite below
                             // creates a new OP_MINUS node instead, so code reading the tree must
                             // test for OP_MINUS rather than for the type matched here.
-                            char_literal394 = ((Antlr.Runtime.IToken)(Match(input, T__120, Follow._120_in_additiveExpression5308)));
+                            char_literal394 = (Antlr.Runtime.IToken)Match(input, T__120, Follow._120_in_additiveExpression5308);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_120.Add(char_literal394);
                             PushFollow(Follow._additiveExpression_in_additiveExpression5311);
@@ -429,15 +422,14 @@
                                 // elements:          multiplicativeExpression, additiveExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_MINUS multiplicativeExpression additiveExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
+                                        object root_1 = adaptor.Nil();
                                         // adaptor.Create builds a node from the token type alone;
                                         // its text is the string "OP_MINUS", not the source text.
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(adaptor.Create(OP_MINUS, "OP_MINUS"))), root_1)));
+                                        root_1 = adaptor.BecomeRoot(adaptor.Create(OP_MINUS, "OP_MINUS"), root_1);
                                         adaptor.AddChild(root_1, stream_multiplicativeExpression.NextTree());
                                         adaptor.AddChild(root_1, stream_additiveExpression.NextTree());
                                         adaptor.AddChild(root_0, root_1);
@@ -457,8 +449,7 @@
                                 // elements:          multiplicativeExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> multiplicativeExpression
                                 {
                                     adaptor.AddChild(root_0, stream_multiplicativeExpression.NextTree());
@@ -471,10 +462,10 @@
                 }
                 // Stop and the boundaries set below cover the whole chain consumed, including
                 // every nested right operand.
-                retval.Stop = ((Antlr.Runtime.IToken)(input.LT(-1)));
+                retval.Stop = input.LT(-1);
                 if ((state.backtracking == 0)) {
-                    retval.Tree = ((object)(adaptor.RulePostProcessing(root_0)));
-                    adaptor.SetTokenBoundaries(((object)(retval.Tree)), ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(retval.Stop)));
+                    retval.Tree = adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException e) {
@@ -482,7 +473,7 @@
                 // single node to the caller.
                 ReportError(e);
                 Recover(input, e);
-                retval.Tree = ((object)(adaptor.ErrorNode(input, ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(input.LT(-1))), e)));
+                retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
             }
             return retval;
         }
@@ -496,7 +487,7 @@
         [Antlr.Runtime.GrammarRuleAttribute("multiplicativeExpression")]
         private Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> multiplicativeExpression() {
             Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken> retval = new Antlr.Runtime.AstParserRuleReturnScope<object, Antlr.Runtime.IToken>();
-            retval.Start = ((Antlr.Runtime.IToken)(input.LT(1)));
+            retval.Start = input.LT(1);
             object root_0 = null;
             Antlr.Runtime.IToken OP_MUL397 = default(Antlr.Runtime.IToken);
             Antlr.Runtime.IToken DIV398 = default(Antlr.Runtime.IToken);
@@ -564,7 +555,7 @@
                     case 1: {
                         // OP_MUL multiplicativeExpression
                         {
-                            OP_MUL397 = ((Antlr.Runtime.IToken)(Match(input, OP_MUL, Follow._OP_MUL_in_multiplicativeExpression5420)));
+                            OP_MUL397 = (Antlr.Runtime.IToken)Match(input, OP_MUL, Follow._OP_MUL_in_multiplicativeExpression5420);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_MUL.Add(OP_MUL397);
                             PushFollow(Follow._multiplicativeExpression_in_multiplicativeExpression5422);
@@ -577,13 +568,12 @@
                                 // elements:          unaryExpression, OP_MUL, multiplicativeExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_MUL unaryExpression multiplicativeExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_MUL.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_MUL.NextNode(), root_1);
                                         // The unaryExpression becomes the left child and the
                                         // recursive multiplicativeExpression the right.
                                         adaptor.AddChild(root_1, stream_unaryExpression.NextTree());
@@ -602,7 +592,7 @@
                             // The DIV token is matched but kept out of the tree. The rewrite below
                             // creates an OP_DIV node, so the node type differs from the token type
                             // in the input.
-                            DIV398 = ((Antlr.Runtime.IToken)(Match(input, DIV, Follow._DIV_in_multiplicativeExpression5451)));
+                            DIV398 = (Antlr.Runtime.IToken)Match(input, DIV, Follow._DIV_in_multiplicativeExpression5451);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_DIV.Add(DIV398);
                             PushFollow(Follow._multiplicativeExpression_in_multiplicativeExpression5453);
@@ -615,15 +605,14 @@
                                 // elements:          unaryExpression, multiplicativeExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_DIV unaryExpression multiplicativeExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
+                                        object root_1 = adaptor.Nil();
                                         // The created node's text is the string "OP_DIV", not the
                                         // source text of the operator.
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(adaptor.Create(OP_DIV, "OP_DIV"))), root_1)));
+                                        root_1 = adaptor.BecomeRoot(adaptor.Create(OP_DIV, "OP_DIV"), root_1);
                                         adaptor.AddChild(root_1, stream_unaryExpression.NextTree());
                                         adaptor.AddChild(root_1, stream_multiplicativeExpression.NextTree());
                                         adaptor.AddChild(root_0, root_1);
@@ -637,7 +626,7 @@
                     case 3: {
                         // OP_MOD multiplicativeExpression
                         {
-                            OP_MOD399 = ((Antlr.Runtime.IToken)(Match(input, OP_MOD, Follow._OP_MOD_in_multiplicativeExpression5482)));
+                            OP_MOD399 = (Antlr.Runtime.IToken)Match(input, OP_MOD, Follow._OP_MOD_in_multiplicativeExpression5482);
                             if (state.failed) return retval;
                             if ((state.backtracking == 0)) stream_OP_MOD.Add(OP_MOD399);
                             PushFollow(Follow._multiplicativeExpression_in_multiplicativeExpression5484);
@@ -650,13 +639,12 @@
                                 // elements:          multiplicativeExpression, unaryExpression, OP_MOD
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> ^( OP_MOD unaryExpression multiplicativeExpression )
                                 {
                                     {
-                                        object root_1 = ((object)(adaptor.Nil()));
-                                        root_1 = ((object)(adaptor.BecomeRoot(((object)(stream_OP_MOD.NextNode())), root_1)));
+                                        object root_1 = adaptor.Nil();
+                                        root_1 = adaptor.BecomeRoot(stream_OP_MOD.NextNode(), root_1);
                                         // Children follow stream order, unaryExpression first,
                                         // whatever order the elements list above shows.
                                         adaptor.AddChild(root_1, stream_unaryExpression.NextTree());
@@ -678,8 +666,7 @@
                                 // elements:          unaryExpression
                                 // rule labels:       retval
                                 retval.Tree = root_0;
-                                Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_retval = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
-                                root_0 = ((object)(adaptor.Nil()));
+                                root_0 = adaptor.Nil();
                                 // -> unaryExpression
                                 {
                                     adaptor.AddChild(root_0, stream_unaryExpression.NextTree());
@@ -690,11 +677,11 @@
                     }
                     break;
                 }
-                retval.Stop = ((Antlr.Runtime.IToken)(input.LT(-1)));
+                retval.Stop = input.LT(-1);
                 // This is skipped while backtracking because no tree was built.
                 if ((state.backtracking == 0)) {
-                    retval.Tree = ((object)(adaptor.RulePostProcessing(root_0)));
-                    adaptor.SetTokenBoundaries(((object)(retval.Tree)), ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(retval.Stop)));
+                    retval.Tree = adaptor.RulePostProcessing(root_0);
+                    adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
                 }
             }
             catch (RecognitionException e) {
@@ -702,7 +689,7 @@
                 // node stands in for the tree.
                 ReportError(e);
                 Recover(input, e);
-                retval.Tree = ((object)(adaptor.ErrorNode(input, ((Antlr.Runtime.IToken)(retval.Start)), ((Antlr.Runtime.IToken)(input.LT(-1))), e)));
+                retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
             }
             return retval;
         }

@@ -1,6 +1,5 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-using Hashtable = System.Collections.Hashtable;
 
 public partial class MapCSSParser : Parser {
     [GrammarRule("declaration_value")]
@@ -614,7 +613,7 @@ public partial class MapCSSParser : Parser {
                 {
                     // A single value is added directly under a nil root, with no rewrite. Its own
                     // tree becomes the result unchanged and is not wrapped in VALUE_LIST.
-                    root_0 = (object)adaptor.Nil();
+                    root_0 = adaptor.Nil();
 
                     PushFollow(Follow._single_value_in_declaration_value3971);
                     single_value1 = single_value();
@@ -667,14 +666,11 @@ public partial class MapCSSParser : Parser {
                         // a single VALUE_LIST node, whose children are the collected values in
                         // source order. For a,b,c the result is VALUE_LIST(a b c).
                         retval.Tree = root_0;
-                        // stream_retval is created as part of the rewrite pattern but is not read
-                        // afterwards.
-                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                        root_0 = (object)adaptor.Nil();
+                        root_0 = adaptor.Nil();
                         {
-                            object root_1 = (object)adaptor.Nil();
-                            root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
+                            object root_1 = adaptor.Nil();
+                            root_1 = adaptor.BecomeRoot(adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
 
                             // Every collected value subtree is drained into the VALUE_LIST node. A
                             // list of two values yields two children.
@@ -716,15 +712,14 @@ public partial class MapCSSParser : Parser {
                     // AST REWRITE: -> ^( EVAL_CALL expr )
                     if ( state.backtracking == 0 ) {
                         retval.Tree = root_0;
-                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                        root_0 = (object)adaptor.Nil();
+                        root_0 = adaptor.Nil();
                         {
-                            object root_1 = (object)adaptor.Nil();
+                            object root_1 = adaptor.Nil();
                             // The result is an EVAL_CALL node with the parsed expression as its
                             // only child. The EVAL keyword and the parentheses are dropped from
                             // the tree.
-                            root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(EVAL_CALL, "EVAL_CALL"), root_1);
+                            root_1 = adaptor.BecomeRoot(adaptor.Create(EVAL_CALL, "EVAL_CALL"), root_1);
 
                             // Exactly one expression subtree was added to stream_expr above, so
                             // one NextTree call consumes it.
@@ -775,16 +770,15 @@ public partial class MapCSSParser : Parser {
                     // AST REWRITE: -> ^( VALUE_LIST ( single_value )+ )
                     if ( state.backtracking == 0 ) {
                         retval.Tree = root_0;
-                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                        root_0 = (object)adaptor.Nil();
+                        root_0 = adaptor.Nil();
                         {
-                            object root_1 = (object)adaptor.Nil();
+                            object root_1 = adaptor.Nil();
                             // The explicit list produces the same VALUE_LIST shape as a bare comma
                             // list, so later stages see no difference between LIST(a,b) and a,b.
                             // The one difference is that the explicit form also allows a single
                             // element.
-                            root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
+                            root_1 = adaptor.BecomeRoot(adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
 
                             while ( stream_single_value.HasNext ) {
                                 adaptor.AddChild(root_1, stream_single_value.NextTree());
@@ -815,14 +809,13 @@ public partial class MapCSSParser : Parser {
                     // AST REWRITE: -> ^( VALUE_LIST )
                     if ( state.backtracking == 0 ) {
                         retval.Tree = root_0;
-                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                        root_0 = (object)adaptor.Nil();
+                        root_0 = adaptor.Nil();
                         {
-                            object root_1 = (object)adaptor.Nil();
+                            object root_1 = adaptor.Nil();
                             // Unlike the other rewrites, no stream is drained here, so the node
                             // stays childless.
-                            root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
+                            root_1 = adaptor.BecomeRoot(adaptor.Create(VALUE_LIST, "VALUE_LIST"), root_1);
 
                             adaptor.AddChild(root_0, root_1);
                         }
@@ -839,8 +832,8 @@ public partial class MapCSSParser : Parser {
             // Post-processing and the token boundaries are applied only when not backtracking,
             // because no tree was built during speculation.
             if ( state.backtracking == 0 )
-            {	retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-                adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
+            {	retval.Tree = adaptor.RulePostProcessing(root_0);
+                adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
         catch (RecognitionException re) 
         {
@@ -852,7 +845,7 @@ public partial class MapCSSParser : Parser {
             Recover(input,re);
             // The tree from Start to the last consumed token is replaced by an error node, so
             // callers still receive a non-null tree after a reported error.
-            retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }

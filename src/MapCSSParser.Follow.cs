@@ -1,13 +1,4 @@
-using System.Collections.Generic;
 using Antlr.Runtime;
-using IList 		= System.Collections.IList;
-
-using IDictionary	= System.Collections.IDictionary;
-
-
-using System.Collections;
-using Antlr.Runtime;
-using Antlr.Runtime.Tree;
 
 public partial class MapCSSParser : Parser
 {

@@ -58,7 +58,7 @@ public partial class MapCSSParser : Parser
                     {
                     // A quoted value is passed through as its own subtree, with no VALUE_KEYWORD
                     // wrapper, unlike identifiers and tags below.
-                    root_0 = (object)adaptor.Nil();
+                    root_0 = adaptor.Nil();
 
                     	PushFollow(Follow._quoted_in_lhs3182);
                     	quoted3 = quoted();
@@ -79,14 +79,13 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The VALUE_KEYWORD node is built from the identifier token, so it
                     	    // keeps the identifier's text and position while changing the node
                     	    // type.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_KEYWORD, CSS_IDENT1));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_KEYWORD, CSS_IDENT1));
                     	}
 
                     	retval.Tree = root_0;
@@ -104,13 +103,12 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // Tags get the same VALUE_KEYWORD type as identifiers, so later stages
                     	    // cannot tell the two apart by node type.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_KEYWORD, OSM_TAG2));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_KEYWORD, OSM_TAG2));
                     	}
 
                     	retval.Tree = root_0;
@@ -126,15 +124,15 @@ public partial class MapCSSParser : Parser
             	{
     		// RulePostProcessing collapses the nil root, so a single child becomes the rule's tree
     		// directly.
-    		retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-    		adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+    		retval.Tree = adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
     	    }
         }
 
             catch (RecognitionException e) {
             	ReportError(e);
             	Recover(input,e);
-        	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), e);     }
+        	retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);     }
 
         return retval;
     }
@@ -368,13 +366,12 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // A bare key followed by token 77 is read as a presence test. Token 77
                     	    // is only inspected here and is left in the input for the caller.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_EXIST, "OP_EXIST"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_EXIST, "OP_EXIST"));
                     	    adaptor.AddChild(root_0, stream_predicate_ident.NextTree());
                     	}
 
@@ -395,11 +392,10 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_EXIST, "OP_EXIST"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_EXIST, "OP_EXIST"));
                     	    adaptor.AddChild(root_0, stream_quoted.NextTree());
                     	}
 
@@ -430,9 +426,8 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The operator becomes the first child. Both operands were pushed onto
                     	    // the single predicate_primitive stream, so the loop adds them left
@@ -480,9 +475,8 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The matched OP_MATCH token itself, not a synthetic node, heads the
                     	    // tree. Its text and position are kept, followed by the key and then
@@ -513,13 +507,12 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The T__114 token is consumed but not kept. The negation is expressed
                     	    // only by the synthetic OP_NOT_EXIST node.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_NOT_EXIST, "OP_NOT_EXIST"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_NOT_EXIST, "OP_NOT_EXIST"));
                     	    adaptor.AddChild(root_0, stream_predicate_ident.NextTree());
                     	}
 
@@ -542,13 +535,12 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The trailing T__124 is consumed but dropped. The OP_TRUTHY node
                     	    // alone marks the test.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_TRUTHY, "OP_TRUTHY"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_TRUTHY, "OP_TRUTHY"));
                     	    adaptor.AddChild(root_0, stream_predicate_ident.NextTree());
                     	}
 
@@ -572,11 +564,10 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_NOT_EXIST, "OP_NOT_EXIST"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_NOT_EXIST, "OP_NOT_EXIST"));
                     	    adaptor.AddChild(root_0, stream_quoted.NextTree());
                     	}
 
@@ -599,11 +590,10 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(OP_TRUTHY, "OP_TRUTHY"));
+                    	    adaptor.AddChild(root_0, adaptor.Create(OP_TRUTHY, "OP_TRUTHY"));
                     	    adaptor.AddChild(root_0, stream_quoted.NextTree());
                     	}
 
@@ -632,14 +622,13 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( state.backtracking == 0 ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	{
                     	    // The PREDICATE node takes its text from the identifier token. The
                     	    // quoted argument between T__117 and T__118 is its only child, and the
                     	    // bracket tokens are dropped from the tree.
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(PREDICATE, CSS_IDENT4));
+                    	    adaptor.AddChild(root_0, adaptor.Create(PREDICATE, CSS_IDENT4));
                     	    adaptor.AddChild(root_0, stream_quoted.NextTree());
                     	}
 
@@ -655,15 +644,15 @@ public partial class MapCSSParser : Parser
 
             	if (state.backtracking == 0)
             	{
-    		retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-    		adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+    		retval.Tree = adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
     	    }
         }
 
             catch (RecognitionException e) {
             	ReportError(e);
             	Recover(input,e);
-        	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), e);     }
+        	retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);     }
 
         return retval;
     }

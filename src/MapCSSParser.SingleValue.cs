@@ -1,8 +1,6 @@
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 
-#pragma warning disable SA1650
-
 public partial class MapCSSParser : Parser {
 
 	#region Rules
@@ -172,7 +170,6 @@ public partial class MapCSSParser : Parser {
 				// The rewrite runs only when not backtracking; the token streams above are filled
 				// for the rewrite, but the nodes below are created straight from the saved tokens.
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				// A nil root lets the rewrite add its node as a child; RulePostProcessing below
 				// collapses a nil root with one child into that child.
@@ -195,7 +192,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_INT[$NEGATIVE_INT]
@@ -216,7 +212,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_FLOAT[$POSITIVE_FLOAT]
@@ -237,7 +232,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_FLOAT[$NEGATIVE_FLOAT]
@@ -258,7 +252,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_INCREMENT[$INCREMENT]
@@ -279,7 +272,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_POINTS[$POINTS]
@@ -300,7 +292,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_PIXELS[$PIXELS]
@@ -321,7 +312,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_PERCENTAGE[$PERCENTAGE]
@@ -342,7 +332,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_URL[_extractUrl($URL)]
@@ -387,7 +376,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> ^( VALUE_RGB[\"VALUE_RGB\"] VALUE_INT[$t3] VALUE_INT[$t4] VALUE_INT[$t5] )
@@ -453,7 +441,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> ^( VALUE_RGBA[\"VALUE_RGBA\"] VALUE_INT[$t6] VALUE_INT[$t7] VALUE_INT[$t8] VALUE_FLOAT[$num.text] )
@@ -491,7 +478,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> ^( VALUE_RGB[\"VALUE_RGB\"] VALUE_INT[_red($HEXCOLOR)] VALUE_INT[_green($HEXCOLOR)] VALUE_INT[_blue($HEXCOLOR)] )
@@ -527,7 +513,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_QUOTED[$quoted.text]
@@ -548,7 +533,6 @@ public partial class MapCSSParser : Parser {
 				// AST REWRITE
 				if ( state.backtracking == 0 ) {
 				retval.Tree = root_0;
-				RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
 				root_0 = adaptor.Nil();
 				// -> VALUE_KEYWORD[$OSM_TAG]
@@ -650,4 +634,3 @@ public partial class MapCSSParser : Parser {
 
 	#endregion Rules
 }
-#pragma warning restore SA1650

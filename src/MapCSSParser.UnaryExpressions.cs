@@ -62,16 +62,15 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval, t
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 168:3: -> ^( OP_NOT $t)
                     	{
                     	    // src/MapCSS/MapCSSParser.g:168:6: ^( OP_NOT $t)
                     	    {
-                    	    object root_1 = (object)adaptor.Nil();
-                    	    root_1 = (object)adaptor.BecomeRoot(
-                    	    (object)adaptor.Create(OP_NOT, "OP_NOT")
+                    	    object root_1 = adaptor.Nil();
+                    	    root_1 = adaptor.BecomeRoot(
+                    	    adaptor.Create(OP_NOT, "OP_NOT")
                     	    , root_1);
 
                     	    adaptor.AddChild(root_1, stream_primaryExpression.NextTree());
@@ -101,9 +100,8 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval, v
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 170:3: -> $v
                     	{
                     	    adaptor.AddChild(root_0, stream_primaryExpression.NextTree());
@@ -120,7 +118,7 @@ public partial class MapCSSParser : Parser
             retval.Stop = input.LT(-1);
 
             if ( (state.backtracking==0) )
-            {retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            {retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
         
@@ -265,9 +263,8 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 175:3: -> expr
                     	{
                     	    adaptor.AddChild(root_0, stream_expr.NextTree());
@@ -322,16 +319,15 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 177:3: -> ^( FUNCTION_CALL[$CSS_IDENT] ( args )? )
                     	{
                     	    // src/MapCSS/MapCSSParser.g:177:6: ^( FUNCTION_CALL[$CSS_IDENT] ( args )? )
                     	    {
-                    	    object root_1 = (object)adaptor.Nil();
-                    	    root_1 = (object)adaptor.BecomeRoot(
-                    	    (object)adaptor.Create(FUNCTION_CALL, CSS_IDENT56)
+                    	    object root_1 = adaptor.Nil();
+                    	    root_1 = adaptor.BecomeRoot(
+                    	    adaptor.Create(FUNCTION_CALL, CSS_IDENT56)
                     	    , root_1);
 
                     	    // src/MapCSS/MapCSSParser.g:177:34: ( args )?
@@ -364,12 +360,11 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 179:3: -> ^( VALUE_FLOAT[$POSITIVE_FLOAT] )
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_FLOAT, POSITIVE_FLOAT49));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_FLOAT, POSITIVE_FLOAT49));
 
                     	}
 
@@ -390,12 +385,11 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 181:3: -> ^( VALUE_INT[$POSITIVE_INT] )
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_INT, POSITIVE_INT50));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_INT, POSITIVE_INT50));
 
                     	}
 
@@ -416,12 +410,11 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 183:3: -> ^( VALUE_FLOAT[$NEGATIVE_FLOAT] )
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_FLOAT, NEGATIVE_FLOAT51));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_FLOAT, NEGATIVE_FLOAT51));
 
                     	}
 
@@ -442,12 +435,11 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 185:3: -> ^( VALUE_INT[$NEGATIVE_INT] )
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_INT, NEGATIVE_INT52));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_INT, NEGATIVE_INT52));
 
                     	}
 
@@ -459,7 +451,7 @@ public partial class MapCSSParser : Parser
                 case 7 :
                     // src/MapCSS/MapCSSParser.g:186:5: quoted
                     {
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
 
                     	PushFollow(Follow._quoted_in_primaryExpression5804);
                     	quoted61 = quoted();
@@ -472,7 +464,7 @@ public partial class MapCSSParser : Parser
                 case 8 :
                     // src/MapCSS/MapCSSParser.g:187:5: cssident
                     {
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
 
                     	PushFollow(Follow._cssident_in_primaryExpression5815);
                     	cssident62 = cssident();
@@ -494,12 +486,11 @@ public partial class MapCSSParser : Parser
                     	// rule labels:       retval
                     	if ( (state.backtracking==0) ) {
                     	retval.Tree = root_0;
-                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
-                    	root_0 = (object)adaptor.Nil();
+                    	root_0 = adaptor.Nil();
                     	// 189:3: -> ^( VALUE_KEYWORD[$OSM_TAG] )
                     	{
-                    	    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_KEYWORD, OSM_TAG60));
+                    	    adaptor.AddChild(root_0, adaptor.Create(VALUE_KEYWORD, OSM_TAG60));
 
                     	}
 
@@ -513,7 +504,7 @@ public partial class MapCSSParser : Parser
             retval.Stop = input.LT(-1);
 
             if ( (state.backtracking==0) )
-            {retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            {retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);}
         }
         

@@ -229,14 +229,8 @@ public partial class MapCSSParser : Parser {
         RewriteRuleSubtreeStream streamSimpleSelector = new RewriteRuleSubtreeStream(adaptor, "rule simple_selector");
         RewriteRuleSubtreeStream streamLinkSelector = new RewriteRuleSubtreeStream(adaptor, "rule link_selector");
         try {
-            // The prediction below picks the alternative from the upcoming tokens, so this default
-            // of 4 is always overwritten before the switch.
-            int alternative = 4;
-            try {
-                alternative = this.dfa6.Predict(this.input);
-            } catch (NoViableAltException) {
-                throw;
-            }
+            // The prediction picks the alternative from the upcoming tokens.
+            int alternative = this.dfa6.Predict(this.input);
             switch (alternative) {
                 case 1:
                     // The follow set pushed here is what error recovery inside simple_selector
@@ -254,7 +248,6 @@ public partial class MapCSSParser : Parser {
                         streamSimpleSelector.Add(singleSelector.Tree);
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         // The nil root with one child is collapsed by RulePostProcessing below, so
                         // alternative 1 returns the simple selector's own tree.
                         root0 = this.adaptor.Nil();
@@ -281,7 +274,6 @@ public partial class MapCSSParser : Parser {
                         streamSimpleSelector.Add(descendantSelector.Tree);
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         root0 = this.adaptor.Nil();
                         object descendantRoot = this.adaptor.Nil();
                         descendantRoot = this.adaptor.BecomeRoot(this.adaptor.Create(DESCENDANT_COMBINATOR, "DESCENDANT_COMBINATOR"), descendantRoot);
@@ -336,7 +328,6 @@ public partial class MapCSSParser : Parser {
                         streamSimpleSelector.Add(childSelector.Tree);
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         root0 = this.adaptor.Nil();
                         object childRoot = this.adaptor.Nil();
                         childRoot = this.adaptor.BecomeRoot(this.adaptor.Create(CHILD_COMBINATOR, "CHILD_COMBINATOR"), childRoot);
@@ -384,7 +375,6 @@ public partial class MapCSSParser : Parser {
                         streamSimpleSelector.Add(parentOfChildSelector.Tree);
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         root0 = this.adaptor.Nil();
                         object parentRoot = this.adaptor.Nil();
                         parentRoot = this.adaptor.BecomeRoot(this.adaptor.Create(PARENT_COMBINATOR, "PARENT_COMBINATOR"), parentRoot);
@@ -507,7 +497,6 @@ public partial class MapCSSParser : Parser {
                     // ROLE_SELECTOR(operator, value), in that order.
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         root0 = this.adaptor.Nil();
                         object roleRoot = this.adaptor.Nil();
                         roleRoot = this.adaptor.BecomeRoot(this.adaptor.Create(ROLE_SELECTOR, "ROLE_SELECTOR"), roleRoot);
@@ -549,7 +538,6 @@ public partial class MapCSSParser : Parser {
                         streamRbracket.Add(indexRbracket);
                     if (this.state.backtracking == 0) {
                         retval.Tree = root0;
-                        new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                         root0 = this.adaptor.Nil();
                         object indexRoot = this.adaptor.Nil();
                         indexRoot = this.adaptor.BecomeRoot(this.adaptor.Create(INDEX_SELECTOR, "INDEX_SELECTOR"), indexRoot);
@@ -600,7 +588,6 @@ public partial class MapCSSParser : Parser {
                 streamCssIdent.Add(cssIdent);
             if (this.state.backtracking == 0) {
                 retval.Tree = root0;
-                new RewriteRuleSubtreeStream(this.adaptor, "rule retval", retval != null ? retval.Tree : null);
                 root0 = this.adaptor.Nil();
                 // The node is created from the identifier token, so its text is the layer name and
                 // its type is LAYER_ID_SELECTOR.
@@ -671,7 +658,7 @@ public partial class MapCSSParser : Parser {
     public AstParserRuleReturnScope<object, IToken> stylesheet()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -725,15 +712,14 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( STYLESHEET ( entry )* )
             {
                 // ^( STYLESHEET ( entry )* )
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(STYLESHEET, "STYLESHEET"), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(adaptor.Create(STYLESHEET, "STYLESHEET"), root_1);
 
                 // ( entry )*
                 while ( stream_entry.HasNext )
@@ -751,10 +737,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -762,7 +748,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -774,7 +760,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> entry()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -806,7 +792,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // rule
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._rule_in_entry2713);
                 rule3=rule();
@@ -818,7 +804,7 @@ public partial class MapCSSParser : Parser {
             case 2:
                 // import_statement
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._import_statement_in_entry2718);
                 import_statement4=import_statement();
@@ -828,10 +814,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -839,7 +825,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -851,7 +837,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> rule()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -954,15 +940,14 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( RULE ( selector )+ declaration_blocks )
             {
                 // ^( RULE ( selector )+ declaration_blocks )
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(RULE, "RULE"), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(adaptor.Create(RULE, "RULE"), root_1);
 
                 if (!(stream_selector.HasNext))
                 {
@@ -984,10 +969,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -995,7 +980,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1007,7 +992,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> import_statement()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1062,15 +1047,14 @@ public partial class MapCSSParser : Parser {
             retval.Tree = root_0;
             RewriteRuleTokenStream stream_media=new RewriteRuleTokenStream(adaptor,"token media",media);
             RewriteRuleSubtreeStream stream_url=new RewriteRuleSubtreeStream(adaptor,"rule url",url!=null?url.Tree:null);
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( IMPORT $url $media)
             {
                 // ^( IMPORT $url $media)
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot(stream_IMPORT.NextNode(), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(stream_IMPORT.NextNode(), root_1);
 
                 adaptor.AddChild(root_1, stream_url.NextTree());
                 adaptor.AddChild(root_1, stream_media.NextNode());
@@ -1084,10 +1068,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1095,7 +1079,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1107,7 +1091,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> simple_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1269,15 +1253,14 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( SIMPLE_SELECTOR type_selector ( class_selector )? ( zoom_selector )? ( attribute_selector )* ( pseudo_class_selector )* ( layer_id_selector )? )
             {
                 // ^( SIMPLE_SELECTOR type_selector ( class_selector )? ( zoom_selector )? ( attribute_selector )* ( pseudo_class_selector )* ( layer_id_selector )? )
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(SIMPLE_SELECTOR, "SIMPLE_SELECTOR"), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(adaptor.Create(SIMPLE_SELECTOR, "SIMPLE_SELECTOR"), root_1);
 
                 adaptor.AddChild(root_1, stream_type_selector.NextTree());
                 // ( class_selector )?
@@ -1320,10 +1303,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1331,7 +1314,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1343,7 +1326,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> type_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1386,12 +1369,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> TYPE_SELECTOR[$CSS_IDENT]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(TYPE_SELECTOR, CSS_IDENT91));
+                    adaptor.AddChild(root_0, adaptor.Create(TYPE_SELECTOR, CSS_IDENT91));
                 }
 
                 retval.Tree = root_0;
@@ -1411,12 +1393,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> TYPE_SELECTOR[$OP_MUL]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(TYPE_SELECTOR, OP_MUL92));
+                    adaptor.AddChild(root_0, adaptor.Create(TYPE_SELECTOR, OP_MUL92));
                 }
 
                 retval.Tree = root_0;
@@ -1425,10 +1406,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1436,7 +1417,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1448,7 +1429,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> class_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1500,17 +1481,16 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( CLASS_SELECTOR OP_NEGATE cssident )
                 {
                     // ^( CLASS_SELECTOR OP_NEGATE cssident )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(CLASS_SELECTOR, "CLASS_SELECTOR"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(CLASS_SELECTOR, "CLASS_SELECTOR"), root_1);
 
-                    adaptor.AddChild(root_1, (object)adaptor.Create(OP_NEGATE, "OP_NEGATE"));
+                    adaptor.AddChild(root_1, adaptor.Create(OP_NEGATE, "OP_NEGATE"));
                     adaptor.AddChild(root_1, stream_cssident.NextTree());
 
                     adaptor.AddChild(root_0, root_1);
@@ -1540,15 +1520,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( CLASS_SELECTOR cssident )
                 {
                     // ^( CLASS_SELECTOR cssident )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(CLASS_SELECTOR, "CLASS_SELECTOR"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(CLASS_SELECTOR, "CLASS_SELECTOR"), root_1);
 
                     adaptor.AddChild(root_1, stream_cssident.NextTree());
 
@@ -1562,10 +1541,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1573,7 +1552,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1585,7 +1564,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> zoom_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1605,12 +1584,11 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ZOOM_SELECTOR[$RANGE]
             {
-                adaptor.AddChild(root_0, (object)adaptor.Create(ZOOM_SELECTOR, RANGE43));
+                adaptor.AddChild(root_0, adaptor.Create(ZOOM_SELECTOR, RANGE43));
             }
 
             retval.Tree = root_0;
@@ -1618,10 +1596,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1629,7 +1607,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1641,7 +1619,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> attribute_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1673,15 +1651,14 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( ATTRIBUTE_SELECTOR predicate )
             {
                 // ^( ATTRIBUTE_SELECTOR predicate )
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ATTRIBUTE_SELECTOR, "ATTRIBUTE_SELECTOR"), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(adaptor.Create(ATTRIBUTE_SELECTOR, "ATTRIBUTE_SELECTOR"), root_1);
 
                 adaptor.AddChild(root_1, stream_predicate.NextTree());
 
@@ -1694,10 +1671,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1705,7 +1682,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1717,7 +1694,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> pseudo_class_selector()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1781,17 +1758,16 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( PSEUDO_CLASS_SELECTOR OP_NEGATE cssident )
                 {
                     // ^( PSEUDO_CLASS_SELECTOR OP_NEGATE cssident )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
 
-                    adaptor.AddChild(root_1, (object)adaptor.Create(OP_NEGATE, "OP_NEGATE"));
+                    adaptor.AddChild(root_1, adaptor.Create(OP_NEGATE, "OP_NEGATE"));
                     adaptor.AddChild(root_1, stream_cssident.NextTree());
 
                     adaptor.AddChild(root_0, root_1);
@@ -1821,17 +1797,16 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( PSEUDO_CLASS_SELECTOR OP_NEGATE cssident )
                 {
                     // ^( PSEUDO_CLASS_SELECTOR OP_NEGATE cssident )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
 
-                    adaptor.AddChild(root_1, (object)adaptor.Create(OP_NEGATE, "OP_NEGATE"));
+                    adaptor.AddChild(root_1, adaptor.Create(OP_NEGATE, "OP_NEGATE"));
                     adaptor.AddChild(root_1, stream_cssident.NextTree());
 
                     adaptor.AddChild(root_0, root_1);
@@ -1861,15 +1836,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( PSEUDO_CLASS_SELECTOR cssident )
                 {
                     // ^( PSEUDO_CLASS_SELECTOR cssident )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(PSEUDO_CLASS_SELECTOR, "PSEUDO_CLASS_SELECTOR"), root_1);
 
                     adaptor.AddChild(root_1, stream_cssident.NextTree());
 
@@ -1883,10 +1857,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1894,7 +1868,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -1906,7 +1880,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> quoted()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -1949,12 +1923,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_QUOTED[$DQUOTED_STRING]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_QUOTED, DQUOTED_STRING44));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_QUOTED, DQUOTED_STRING44));
                 }
 
                 retval.Tree = root_0;
@@ -1974,12 +1947,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_QUOTED[$SQUOTED_STRING]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_QUOTED, SQUOTED_STRING45));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_QUOTED, SQUOTED_STRING45));
                 }
 
                 retval.Tree = root_0;
@@ -1988,10 +1960,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -1999,7 +1971,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2011,7 +1983,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> cssident()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2031,12 +2003,11 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> VALUE_KEYWORD[$CSS_IDENT]
             {
-                adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_KEYWORD, CSS_IDENT46));
+                adaptor.AddChild(root_0, adaptor.Create(VALUE_KEYWORD, CSS_IDENT46));
             }
 
             retval.Tree = root_0;
@@ -2044,10 +2015,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2055,7 +2026,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2067,7 +2038,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> predicate_ident()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2100,7 +2071,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // cssident
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._cssident_in_predicate_ident3494);
                 cssident73=cssident();
@@ -2121,12 +2092,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_KEYWORD[$OSM_TAG]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_KEYWORD, OSM_TAG74));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_KEYWORD, OSM_TAG74));
                 }
 
                 retval.Tree = root_0;
@@ -2135,10 +2105,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2146,7 +2116,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2158,7 +2128,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> predicate_primitive()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2205,7 +2175,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // num
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._num_in_predicate_primitive3520);
                 num75=num();
@@ -2217,7 +2187,7 @@ public partial class MapCSSParser : Parser {
             case 2:
                 // predicate_ident
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._predicate_ident_in_predicate_primitive3526);
                 predicate_ident76=predicate_ident();
@@ -2229,7 +2199,7 @@ public partial class MapCSSParser : Parser {
             case 3:
                 // quoted
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._quoted_in_predicate_primitive3531);
                 quoted77=quoted();
@@ -2239,10 +2209,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2250,7 +2220,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2262,7 +2232,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> rhs_match()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2295,7 +2265,7 @@ public partial class MapCSSParser : Parser {
             case 1:
                 // quoted
                 {
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
 
                 PushFollow(Follow._quoted_in_rhs_match3543);
                 quoted78=quoted();
@@ -2316,12 +2286,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_REGEXP[$REGEXP]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_REGEXP, REGEXP79));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_REGEXP, REGEXP79));
                 }
 
                 retval.Tree = root_0;
@@ -2330,10 +2299,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2341,7 +2310,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2353,7 +2322,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> binary_operator()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2362,13 +2331,13 @@ public partial class MapCSSParser : Parser {
         try
         {
             {
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
 
-            set80=(IToken)input.LT(1);
+            set80=input.LT(1);
             if (input.LA(1)==OP_CONTAINS||(input.LA(1)>=OP_ENDS_WITH && input.LA(1)<=OP_EQ)||(input.LA(1)>=OP_GE && input.LA(1)<=OP_LT)||input.LA(1)==OP_NEQ||(input.LA(1)>=OP_STARTS_WITH && input.LA(1)<=OP_SUBSTRING))
             {
                 input.Consume();
-                if (state.backtracking == 0) adaptor.AddChild(root_0, (object)adaptor.Create(set80));
+                if (state.backtracking == 0) adaptor.AddChild(root_0, adaptor.Create(set80));
                 state.errorRecovery=false;state.failed=false;
             }
             else
@@ -2379,10 +2348,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2390,7 +2359,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2402,7 +2371,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> declaration_blocks()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2413,7 +2382,7 @@ public partial class MapCSSParser : Parser {
         {
             // declaration_block ( declaration_block )*
             {
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
 
             PushFollow(Follow._declaration_block_in_declaration_blocks3822);
             declaration_block93=declaration_block();
@@ -2453,10 +2422,10 @@ public partial class MapCSSParser : Parser {
                 ;
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2464,7 +2433,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2476,7 +2445,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> declaration_block()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2542,15 +2511,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( DECLARATION_BLOCK declarations )
                 {
                     // ^( DECLARATION_BLOCK declarations )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(DECLARATION_BLOCK, "DECLARATION_BLOCK"), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(DECLARATION_BLOCK, "DECLARATION_BLOCK"), root_1);
 
                     adaptor.AddChild(root_1, stream_declarations.NextTree());
 
@@ -2578,12 +2546,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> DECLARATION_BLOCK
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(DECLARATION_BLOCK, "DECLARATION_BLOCK"));
+                    adaptor.AddChild(root_0, adaptor.Create(DECLARATION_BLOCK, "DECLARATION_BLOCK"));
                 }
 
                 retval.Tree = root_0;
@@ -2592,10 +2559,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2603,7 +2570,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2615,7 +2582,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> declarations()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2628,7 +2595,7 @@ public partial class MapCSSParser : Parser {
         {
             // declaration ( SEMICOLON ! declaration )* ( SEMICOLON !)*
             {
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
 
             PushFollow(Follow._declaration_in_declarations3906);
             declaration100=declaration();
@@ -2702,10 +2669,10 @@ public partial class MapCSSParser : Parser {
                 ;
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2713,7 +2680,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2725,7 +2692,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> declaration()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2760,15 +2727,14 @@ public partial class MapCSSParser : Parser {
             // rule labels: retval
             if (state.backtracking == 0) {
             retval.Tree = root_0;
-            RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
             // -> ^( DECLARATION declaration_property declaration_value )
             {
                 // ^( DECLARATION declaration_property declaration_value )
                 {
-                object root_1 = (object)adaptor.Nil();
-                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(DECLARATION, "DECLARATION"), root_1);
+                object root_1 = adaptor.Nil();
+                root_1 = adaptor.BecomeRoot(adaptor.Create(DECLARATION, "DECLARATION"), root_1);
 
                 adaptor.AddChild(root_1, stream_declaration_property.NextTree());
                 adaptor.AddChild(root_1, stream_declaration_value.NextTree());
@@ -2782,10 +2748,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2793,7 +2759,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2805,7 +2771,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> declaration_property()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2815,7 +2781,7 @@ public partial class MapCSSParser : Parser {
         {
             // cssident
             {
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
 
             PushFollow(Follow._cssident_in_declaration_property3959);
             cssident107=cssident();
@@ -2824,10 +2790,10 @@ public partial class MapCSSParser : Parser {
             if (state.backtracking == 0) adaptor.AddChild(root_0, cssident107.Tree);
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -2835,7 +2801,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -2847,7 +2813,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> num()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -2908,12 +2874,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_INT[$POSITIVE_INT]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_INT, POSITIVE_INT127));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_INT, POSITIVE_INT127));
                 }
 
                 retval.Tree = root_0;
@@ -2933,12 +2898,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_INT[$NEGATIVE_INT]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_INT, NEGATIVE_INT128));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_INT, NEGATIVE_INT128));
                 }
 
                 retval.Tree = root_0;
@@ -2958,12 +2922,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_FLOAT[$POSITIVE_FLOAT]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_FLOAT, POSITIVE_FLOAT129));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_FLOAT, POSITIVE_FLOAT129));
                 }
 
                 retval.Tree = root_0;
@@ -2983,12 +2946,11 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> VALUE_FLOAT[$NEGATIVE_FLOAT]
                 {
-                    adaptor.AddChild(root_0, (object)adaptor.Create(VALUE_FLOAT, NEGATIVE_FLOAT130));
+                    adaptor.AddChild(root_0, adaptor.Create(VALUE_FLOAT, NEGATIVE_FLOAT130));
                 }
 
                 retval.Tree = root_0;
@@ -2997,10 +2959,10 @@ public partial class MapCSSParser : Parser {
                 }
                 break;
             }
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -3008,7 +2970,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -3020,7 +2982,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> args()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -3032,7 +2994,7 @@ public partial class MapCSSParser : Parser {
         {
             // expr ( ',' ! expr )*
             {
-            root_0 = (object)adaptor.Nil();
+            root_0 = adaptor.Nil();
 
             PushFollow(Follow._expr_in_args4588);
             expr157=expr();
@@ -3073,10 +3035,10 @@ public partial class MapCSSParser : Parser {
                 ;
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -3084,7 +3046,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -3096,7 +3058,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> logicalExpression()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -3154,15 +3116,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( OP_OR booleanAndExpression logicalExpression )
                 {
                     // ^( OP_OR booleanAndExpression logicalExpression )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot(stream_OP_OR.NextNode(), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(stream_OP_OR.NextNode(), root_1);
 
                     adaptor.AddChild(root_1, stream_booleanAndExpression.NextTree());
                     adaptor.AddChild(root_1, stream_logicalExpression.NextTree());
@@ -3184,9 +3145,8 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> booleanAndExpression
                 {
                     adaptor.AddChild(root_0, stream_booleanAndExpression.NextTree());
@@ -3200,10 +3160,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -3211,7 +3171,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -3223,7 +3183,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> booleanAndExpression()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -3281,15 +3241,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( OP_AND equalityExpression booleanAndExpression )
                 {
                     // ^( OP_AND equalityExpression booleanAndExpression )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot(stream_OP_AND.NextNode(), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(stream_OP_AND.NextNode(), root_1);
 
                     adaptor.AddChild(root_1, stream_equalityExpression.NextTree());
                     adaptor.AddChild(root_1, stream_booleanAndExpression.NextTree());
@@ -3311,9 +3270,8 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> equalityExpression
                 {
                     adaptor.AddChild(root_0, stream_equalityExpression.NextTree());
@@ -3327,10 +3285,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -3338,7 +3296,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
@@ -3350,7 +3308,7 @@ public partial class MapCSSParser : Parser {
     private AstParserRuleReturnScope<object, IToken> equalityExpression()
     {
         AstParserRuleReturnScope<object, IToken> retval = new AstParserRuleReturnScope<object, IToken>();
-        retval.Start = (IToken)input.LT(1);
+        retval.Start = input.LT(1);
 
         object root_0 = default(object);
 
@@ -3414,15 +3372,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( OP_EQ relationalExpression relationalExpression )
                 {
                     // ^( OP_EQ relationalExpression relationalExpression )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot(stream_OP_EQ.NextNode(), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(stream_OP_EQ.NextNode(), root_1);
 
                     adaptor.AddChild(root_1, stream_relationalExpression.NextTree());
                     adaptor.AddChild(root_1, stream_relationalExpression.NextTree());
@@ -3454,15 +3411,14 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> ^( OP_NEQ relationalExpression relationalExpression )
                 {
                     // ^( OP_NEQ relationalExpression relationalExpression )
                     {
-                    object root_1 = (object)adaptor.Nil();
-                    root_1 = (object)adaptor.BecomeRoot(stream_OP_NEQ.NextNode(), root_1);
+                    object root_1 = adaptor.Nil();
+                    root_1 = adaptor.BecomeRoot(stream_OP_NEQ.NextNode(), root_1);
 
                     adaptor.AddChild(root_1, stream_relationalExpression.NextTree());
                     adaptor.AddChild(root_1, stream_relationalExpression.NextTree());
@@ -3484,9 +3440,8 @@ public partial class MapCSSParser : Parser {
                 // rule labels: retval
                 if (state.backtracking == 0) {
                 retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval=new RewriteRuleSubtreeStream(adaptor,"rule retval",retval!=null?retval.Tree:null);
 
-                root_0 = (object)adaptor.Nil();
+                root_0 = adaptor.Nil();
                 // -> relationalExpression
                 {
                     adaptor.AddChild(root_0, stream_relationalExpression.NextTree());
@@ -3500,10 +3455,10 @@ public partial class MapCSSParser : Parser {
             }
             }
 
-            retval.Stop = (IToken)input.LT(-1);
+            retval.Stop = input.LT(-1);
 
             if (state.backtracking == 0) {
-            retval.Tree = (object)adaptor.RulePostProcessing(root_0);
+            retval.Tree = adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
             }
         }
@@ -3511,7 +3466,7 @@ public partial class MapCSSParser : Parser {
         {
             ReportError(re);
             Recover(input,re);
-            retval.Tree = (object)adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
+            retval.Tree = adaptor.ErrorNode(input, retval.Start, input.LT(-1), re);
         }
         return retval;
     }
